@@ -34,13 +34,13 @@ namespace GMLV05Gestor.Presentacion {
             // ExceptionObject need not be an Exception; such objects are neither logged nor shown.
             Exception ex = e.ExceptionObject as Exception;
             if (ex != null) {
-                logger.Mensaje("ERROR: " + ex.ToString(), GMLV04ValidadorComun.Utilidades.Log.Tipo.ERROR, true);
+                logger.Mensaje("ERROR: " + ex.ToString(), GMLV04ValidadorComun.Utilidades.Log.Tipo.Error, true);
                 MessageBox.Show(ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
         }
         private static void ApplicationThreadException(object sender, ThreadExceptionEventArgs e) {
-            logger.Mensaje("ERROR: " + e.Exception.ToString(), GMLV04ValidadorComun.Utilidades.Log.Tipo.ERROR, true);
+            logger.Mensaje("ERROR: " + e.Exception.ToString(), GMLV04ValidadorComun.Utilidades.Log.Tipo.Error, true);
             MessageBox.Show(e.Exception.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
     }

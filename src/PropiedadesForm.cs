@@ -109,14 +109,15 @@ namespace GMLV05Gestor.Presentacion
                         //NumericUpDown para enteros.
                         NumericUpDown intNUD = new NumericUpDown();
                         intNUD.DecimalPlaces = 0;
+                        intNUD.Minimum = Decimal.MinValue;
+                        intNUD.Maximum = Decimal.MaxValue;
                         intNUD.Margin = new Padding(3);
                         intNUD.Width = flowLayoutPanel2.Width - (intNUD.Margin.Left + intNUD.Margin.Right);
                         
                         if (propiedades != null && propiedades.ContainsKey(parametro))
                         {
                             // The value goes through ToString and Parse in the same culture, so
-                            // any numeric type round-trips. A NumericUpDown keeps its default
-                            // range of 0 to 100, so a stored value outside it throws here.
+                            // any numeric type round-trips.
                             intNUD.Value = Decimal.Parse((propiedades[parametro]).ToString(), CultureInfo.CurrentCulture);
                         }
 
@@ -128,6 +129,8 @@ namespace GMLV05Gestor.Presentacion
                         NumericUpDown dblNUD = new NumericUpDown();
                         // Three decimals means 0.0015 is shown and returned rounded to 0.002.
                         dblNUD.DecimalPlaces = 3;
+                        dblNUD.Minimum = Decimal.MinValue;
+                        dblNUD.Maximum = Decimal.MaxValue;
                         dblNUD.Margin = new Padding(3);
                         dblNUD.Width = flowLayoutPanel2.Width - (dblNUD.Margin.Left + dblNUD.Margin.Right);
                         

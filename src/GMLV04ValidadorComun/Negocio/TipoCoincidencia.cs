@@ -1,0 +1,9 @@
+namespace GMLV04ValidadorComun.Negocio
+{
+    public enum TipoCoincidencia
+    {
+        Cualquiera,
+        Vertice,
+        Nodo
+    }
+}

@@ -1,0 +1,12 @@
+namespace GMLV04ValidadorComun.Negocio
+{
+    public enum TipoValidacionGrafica
+    {
+        Lazos,
+        PuntoLinea,
+        PuntosDobles,
+        Solapes,
+        ElementoNodo,
+        Continuidad
+    }
+}

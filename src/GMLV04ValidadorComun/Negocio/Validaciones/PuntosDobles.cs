@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+
+namespace GMLV04ValidadorComun.Negocio.Validaciones
+{
+    public class PuntosDobles
+    {
+        public static readonly IDictionary<string, Type> DefinicionParametros = new Dictionary<string, Type>
+        {
+            { "CAPAS_PUNTO", typeof(ICollection<Capa>) },
+            { "TOLERANCIA", typeof(double) }
+        };
+    }
+}

@@ -1,0 +1,7 @@
+namespace GMLV04ValidadorComun.Utilidades.Log
+{
+    public enum Tipo
+    {
+        Error
+    }
+}
