@@ -20,7 +20,6 @@ namespace GMLV05Gestor.Presentacion
         private System.Windows.Forms.Panel panel2;
         private System.Windows.Forms.ComboBox cboValidaciones;
         private System.Windows.Forms.TextBox txtPropiedades;
-        private System.Windows.Forms.ToolTip toolTip;
 
         /// <summary>
         /// Limpiar los recursos que se estén utilizando.
@@ -43,7 +42,6 @@ namespace GMLV05Gestor.Presentacion
         /// </summary>
         private void InitializeComponent()
         {
-            this.components = new System.ComponentModel.Container();
             Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
@@ -64,7 +62,6 @@ namespace GMLV05Gestor.Presentacion
             this.ubtXsd = new Infragistics.Win.Misc.UltraButton();
             this.ubtCerrar = new Infragistics.Win.Misc.UltraButton();
             this.ubtTitulo = new Infragistics.Win.Misc.UltraButton();
-            this.toolTip = new System.Windows.Forms.ToolTip(this.components);
             this.panel3.SuspendLayout();
             this.panel2.SuspendLayout();
             this.panel1.SuspendLayout();

@@ -22,9 +22,6 @@ namespace GMLV05Gestor.Presentacion
             ubtTitulo.Text = Resources.GestionReglasForm_TituloVentanaButtonText;
             chCapa.Text = Resources.GestionReglasForm_Capa;
             chExpresion.Text = Resources.GestionReglasForm_Expresion;
-            toolTip.SetToolTip(ubtXsd, Resources.GestionReglasForm_FicheroXsd);
-            toolTip.SetToolTip(ubtCalculadora, Resources.GestionReglasForm_Expresion);
-            toolTip.SetToolTip(ubtPropiedades, Resources.GestionReglasForm_PropiedadesReglasGraficas);
             foreach (TipoValidacionGrafica tipo in Enum.GetValues(typeof(TipoValidacionGrafica)))
             {
                 cboValidaciones.Items.Add(tipo);
