@@ -136,7 +136,7 @@ namespace GMLV05Gestor.Presentacion
                         
                         if (propiedades != null && propiedades.ContainsKey(parametro))
                         {
-                            dblNUD.Value = Decimal.Parse((propiedades[parametro]).ToString(), CultureInfo.CurrentCulture);
+                            dblNUD.Value = Decimal.Parse((propiedades[parametro]).ToString(), NumberStyles.Float, CultureInfo.CurrentCulture);
                         }
 
                         flowLayoutPanel2.Controls.Add(dblNUD);
@@ -308,6 +308,7 @@ namespace GMLV05Gestor.Presentacion
                 lnk.Tag = ((CapasForm)f).CapasSeleccionadas;
                 lnk.Text = GMLV05Gestor.Presentacion.Properties.Resources.PropiedadesForm_Capas + " (" + ((CapasForm)f).CapasSeleccionadas.Count + ")";
             }
+            f.Dispose();
         }
 
         #endregion

@@ -63,6 +63,12 @@ namespace GMLV05Gestor.Tests
             {
                 Assert.Equal(guardadas, dialogo.Propiedades);
             }
+
+            guardadas["TOLERANCIA"] = 0.00001;
+            using (PropiedadesForm dialogo = Dialogo(TipoValidacionGrafica.Continuidad, guardadas))
+            {
+                Assert.Equal(0.00001m, dialogo.Propiedades["TOLERANCIA"]);
+            }
         }
     }
 }
