@@ -27,7 +27,7 @@ namespace GMLV05Gestor.Presentacion
 		private System.Windows.Forms.Panel panel4;
 		private Infragistics.Win.Misc.UltraButton ubtDiv;
 		private Infragistics.Win.Misc.UltraButton ubtMult;
-		private Infragistics.Win.Misc.UltraButton ubtDel;
+		private Infragistics.Win.Misc.UltraButton ubtSub;
 		private Infragistics.Win.Misc.UltraButton ubtAdd;
 		private System.Data.DataTable tabla;
 		
@@ -67,7 +67,7 @@ namespace GMLV05Gestor.Presentacion
 			this.pnlOperadores = new System.Windows.Forms.Panel();
 			this.ubtDiv = new Infragistics.Win.Misc.UltraButton();
 			this.ubtMult = new Infragistics.Win.Misc.UltraButton();
-			this.ubtDel = new Infragistics.Win.Misc.UltraButton();
+			this.ubtSub = new Infragistics.Win.Misc.UltraButton();
 			this.ubtAdd = new Infragistics.Win.Misc.UltraButton();
 			this.ubtLtEq = new Infragistics.Win.Misc.UltraButton();
 			this.ubtLt = new Infragistics.Win.Misc.UltraButton();
@@ -154,7 +154,7 @@ namespace GMLV05Gestor.Presentacion
 			this.ubtTest.TabIndex = 19;
 			this.ubtTest.UseHotTracking = Infragistics.Win.DefaultableBoolean.True;
 			this.ubtTest.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
-			this.ubtTest.Click += new System.EventHandler(this.UltraButton1Click);
+			this.ubtTest.Click += new System.EventHandler(this.UbtTestClick);
 			// 
 			// ubtOK
 			// 
@@ -244,7 +244,7 @@ namespace GMLV05Gestor.Presentacion
 			this.pnlOperadores.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.pnlOperadores.Controls.Add(this.ubtDiv);
 			this.pnlOperadores.Controls.Add(this.ubtMult);
-			this.pnlOperadores.Controls.Add(this.ubtDel);
+			this.pnlOperadores.Controls.Add(this.ubtSub);
 			this.pnlOperadores.Controls.Add(this.ubtAdd);
 			this.pnlOperadores.Controls.Add(this.ubtLtEq);
 			this.pnlOperadores.Controls.Add(this.ubtLt);
@@ -281,15 +281,15 @@ namespace GMLV05Gestor.Presentacion
 			this.ubtMult.Text = "*";
 			this.ubtMult.Click += new System.EventHandler(this.BtnClick);
 			// 
-			// ubtDel
+			// ubtSub
 			// 
-			this.ubtDel.Location = new System.Drawing.Point(50, 148);
-			this.ubtDel.Name = "ubtDel";
-			this.ubtDel.Size = new System.Drawing.Size(43, 27);
-			this.ubtDel.TabIndex = 11;
-			this.ubtDel.Tag = "-";
-			this.ubtDel.Text = "-";
-			this.ubtDel.Click += new System.EventHandler(this.BtnClick);
+			this.ubtSub.Location = new System.Drawing.Point(50, 148);
+			this.ubtSub.Name = "ubtSub";
+			this.ubtSub.Size = new System.Drawing.Size(43, 27);
+			this.ubtSub.TabIndex = 11;
+			this.ubtSub.Tag = "-";
+			this.ubtSub.Text = "-";
+			this.ubtSub.Click += new System.EventHandler(this.BtnClick);
 			// 
 			// ubtAdd
 			// 

@@ -77,7 +77,7 @@ namespace GMLV05Gestor.Presentacion
 			txtFormula.SelectedText = " " + ((UltraButton)sender).Tag.ToString() + " ";
 		}
 		
-		void UltraButton1Click(object sender, EventArgs e)
+		void UbtTestClick(object sender, EventArgs e)
 		{
 			if (VerifyExpression()) {
 				MessageBox.Show(this, Resources.CalculadoraForm_ExpresionValida, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, 0);
