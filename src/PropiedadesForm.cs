@@ -123,7 +123,7 @@ namespace GMLV05Gestor.Presentacion
 
                         flowLayoutPanel2.Controls.Add(intNUD);
                     }
-                    else if (parametrosDisponibles[parametro] == typeof(double) || parametrosDisponibles[parametro] == typeof(double))
+                    else if (parametrosDisponibles[parametro] == typeof(double))
                     {
                         //NumericUpDown para decimales.
                         NumericUpDown dblNUD = new NumericUpDown();
@@ -141,7 +141,7 @@ namespace GMLV05Gestor.Presentacion
 
                         flowLayoutPanel2.Controls.Add(dblNUD);
                     }
-                    else if (parametrosDisponibles[parametro] == typeof(string) || parametrosDisponibles[parametro] == typeof(string))
+                    else if (parametrosDisponibles[parametro] == typeof(string))
                     {
                         //TextBox para cadenas.
                         TextBox txtText = new TextBox();
@@ -305,8 +305,8 @@ namespace GMLV05Gestor.Presentacion
             if (f.ShowDialog(this) == DialogResult.OK)
             {
                 // Tag is replaced only on OK, so cancelling keeps the previous list and caption.
-                lnk.Tag = ((CapasForm)f).CapasSeleccionadas;
-                lnk.Text = GMLV05Gestor.Presentacion.Properties.Resources.PropiedadesForm_Capas + " (" + ((CapasForm)f).CapasSeleccionadas.Count + ")";
+                lnk.Tag = f.CapasSeleccionadas;
+                lnk.Text = GMLV05Gestor.Presentacion.Properties.Resources.PropiedadesForm_Capas + " (" + f.CapasSeleccionadas.Count + ")";
             }
             f.Dispose();
         }
